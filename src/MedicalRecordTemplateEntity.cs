@@ -1,6 +1,5 @@
 using System;
 
-using Medical.Entity.Base;
 
 namespace Medical.Entity.Resident
 {
