@@ -125,6 +125,11 @@ namespace Medical.Entity.Resident
         /// </summary>
         public string ParentItemName
         {
+            get
+            {
+                return parentItemName;
+            }
+
             set
             {
                 parentItemName = value;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using Medical.Entity.Resident;
 using Xunit;
 
@@ -53,6 +54,11 @@ namespace Medical.Entity.Resident.Tests
 
             Assert.Equal(4, record.GetSubListCount(true));
             Assert.Equal(3, nursing.GetSubListCount(true));
+
+            NursingQualityEvaluateEntity child = nursing.SubList[0];
+            child.ParentItemName = "基础护理";
+            PropertyDescriptor parentName = TypeDescriptor.GetProperties(child)["ParentItemName"];
+            Assert.Equal("基础护理", parentName == null ? null : parentName.GetValue(child));
         }
 
         [Fact]
