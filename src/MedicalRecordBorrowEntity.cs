@@ -119,7 +119,7 @@ namespace Medical.Entity.Resident
         /// This field sits apart from the others but backs InHospitalNumber, which is a separate
         /// value from the integer InHospitalId.
         /// </summary>
-        private string hy = null;
+        private string inHospitalNumber = null;
         /// <summary>
         /// 住院号
         /// </summary>
@@ -127,8 +127,8 @@ namespace Medical.Entity.Resident
         {
             // Getters and setters do no checks, so null and empty strings pass through unchanged
             // to whoever reads them.
-            get { return hy; }
-            set { hy = value; }
+            get { return inHospitalNumber; }
+            set { inHospitalNumber = value; }
         }
 
         /// <summary>

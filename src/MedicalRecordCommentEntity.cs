@@ -429,9 +429,9 @@ namespace Medical.Entity.Resident
         public string GLXMMC00 { get => _GLXMMC00; set => _GLXMMC00 = value; }
         public string GLKFXMMC { get => _GLKFXMMC; set => _GLKFXMMC = value; }
         /// <summary>
-        /// Backed by olcContent, which starts as "".
+        /// Backed by oldContent, which starts as "".
         /// </summary>
-        public string OldContent { get => olcContent; set => olcContent = value; }
+        public string OldContent { get => oldContent; set => oldContent = value; }
         public string BLKF00 { get => _BLKF00; set => _BLKF00 = value; }
 
         public string ZT0000 { get => _ZT0000; set => _ZT0000 = value; }
@@ -536,7 +536,7 @@ namespace Medical.Entity.Resident
         private string _GLXMBH;
         private string _GLXMMC00;
         private string _GLKFXMMC;
-        private string olcContent = "";
+        private string oldContent = "";
         private string _BLKF00;
         private string _ZT0000;
         private string _BLRQ00;

@@ -129,16 +129,12 @@ namespace Medical.Entity.Resident
             get { return patientName; }
             set { patientName = value; }
         }
-        /// <summary>
-        /// The backing field is spelled gropuId, but the public property is GroupId; serialisers
-        /// that read properties use GroupId.
-        /// </summary>
-        private int gropuId;
+        private int groupId;
 
         public int GroupId
         {
-            get { return gropuId; }
-            set { gropuId = value; }
+            get { return groupId; }
+            set { groupId = value; }
         }
         private string groupName;
 

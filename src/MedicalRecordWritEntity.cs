@@ -65,7 +65,7 @@ namespace  Medical.Entity.Resident
         /// <summary>
         /// Backs THCZY0. It starts at 0, meaning no returning operator.
         /// </summary>
-        private int _tyczy0 = 0;
+        private int _thczy0 = 0;
         private string _thrq00;
         private string _thsj00;
         private string _thyy00;
@@ -858,12 +858,12 @@ namespace  Medical.Entity.Resident
         {
             get
             {
-                return _tyczy0;
+                return _thczy0;
             }
 
             set
             {
-                _tyczy0 = value;
+                _thczy0 = value;
             }
         }
 
