@@ -99,18 +99,15 @@ namespace  Medical.Entity.Resident
             set { _zxmc00 = value; }
         }
 
-        /// <summary>
-        /// Backs SSBM00. The field name ends in BH, but the property name ends in BM.
-        /// </summary>
-        string _ssbh00;
+        string _ssbm00;
 
         /// <summary>
         /// 手术编码
         /// </summary>
         public string SSBM00
         {
-            get { return _ssbh00; }
-            set { _ssbh00 = value; }
+            get { return _ssbm00; }
+            set { _ssbm00 = value; }
         }
 
         string _ssmc00;
@@ -168,18 +165,15 @@ namespace  Medical.Entity.Resident
             set { _pczdmc = value; }
         }
 
-        /// <summary>
-        /// Backs PCSSBM, with the same difference between field and property names.
-        /// </summary>
-        string _pcssbh;
+        string _pcssbm;
 
         /// <summary>
         /// 备注手术编病号
         /// </summary>
         public string PCSSBM
         {
-            get { return _pcssbh; }
-            set { _pcssbh = value; }
+            get { return _pcssbm; }
+            set { _pcssbm = value; }
         }
 
         string _pcssmc;

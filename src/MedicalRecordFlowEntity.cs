@@ -46,15 +46,11 @@ namespace Medical.Entity.Resident
             get { return inpatientName; }
             set { inpatientName = value; }
         }
-        /// <summary>
-        /// The backing field is named intDeptId while the property is InDeptId. Search by the
-        /// property name when tracing uses.
-        /// </summary>
-        private int intDeptId;
+        private int inDeptId;
         public int InDeptId
         {
-            get { return intDeptId; }
-            set { intDeptId = value; }
+            get { return inDeptId; }
+            set { inDeptId = value; }
         }
         private string inDeptName;
         public string InDeptName
@@ -516,17 +512,17 @@ namespace Medical.Entity.Resident
             set { sftbgx = value; }
         }
         /// <summary>
-        /// SFTD001 is backed by sFTD00 and SFTD00 by sftd00. These are two distinct fields because
-        /// C# names are case-sensitive, so setting one property never changes the other.
+        /// SFTD001 is backed by sftd001 and SFTD00 by sftd00. These are two distinct fields, so
+        /// setting one property never changes the other.
         /// </summary>
-        private string sFTD00;
+        private string sftd001;
         /// <summary>
         /// 是否同段(下一级计数从1开始）
         /// </summary>
         public string SFTD001
         {
-            get { return sFTD00; }
-            set { sFTD00 = value; }
+            get { return sftd001; }
+            set { sftd001 = value; }
         }
         private string zWF000;
         /// <summary>

@@ -38,15 +38,11 @@ namespace Medical.Entity.Resident
             set { yblxm0 = value; }
         } 
 
-        /// <summary>
-        /// The property is named YSJZ00 but its backing field is ysjd00; search by both names when
-        /// tracing it.
-        /// </summary>
-        private string ysjd00;
+        private string ysjz00;
         public string YSJZ00
         {
-            get { return ysjd00; }
-            set { ysjd00 = value; }
+            get { return ysjz00; }
+            set { ysjz00 = value; }
         }
 
         private int mbxmid;
