@@ -53,7 +53,7 @@ namespace Medical.Resident.ResidentControl
                 {
                     // The exception is swallowed after it is shown, so callers never see it and
                     // must check IsHandleCreated themselves.
-                    MessageBox.Show(err.Message.ToString(), "创建新控件");
+                    MessageBox.Show(err.Message, "创建新控件");
                 }
                 finally
                 {
